@@ -1,0 +1,12 @@
+namespace FenvoTia.Model
+{
+    /// <summary>
+    /// Currently has no state or behaviour beyond construction.
+    /// </summary>
+    class BatchOSTManager
+    {
+        public BatchOSTManager()
+        {
+        }
+    }
+}
