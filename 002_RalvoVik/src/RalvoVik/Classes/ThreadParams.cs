@@ -1,4 +1,3 @@
-using RalvoVik.Adapter;
 using RalvoVik.Classes;
 using RalvoVik.Presenter;
 using RalvoVik.UI_Class_Library;

@@ -88,7 +88,7 @@ namespace RalvoVik.Presenter
             searchFilesForm.btnSearchFiles.Text = "Search File(s)";
             // A stopped search that found nothing gets its own message, so the user is not told
             // the drive holds no PST files.
-            if (searchFilesForm.isStop)
+            if (SearchFilesForm.IsStop)
             {
                 if (searchFilesForm.dataGridviewForSearchFiles.RowCount == 0)
                 {
