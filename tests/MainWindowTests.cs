@@ -27,17 +27,20 @@ namespace Tests
         }
 
         [Fact]
-        public void AddFile_ListsHealthyAndCorruptedFilesWithSizeInKB()
+        public void AddFile_ListsHealthyAndCorruptedFilesWithSizeInKB_AndAnUnopenableOneAsCorrupted()
         {
             string l_strHealthy = m_objFiles.Pst("mail.pst", 3 * 1024 + 100);
             string l_strCorrupt = m_objFiles.Write("notes.pst", Encoding.ASCII.GetBytes("plain text, not a PST"));
+            string l_strUnopenable = m_objFiles.DanglingLink("gone.pst");
 
             Presenter.AddFile(l_strHealthy);
             Presenter.AddFile(l_strCorrupt);
+            Presenter.AddFile(l_strUnopenable);
 
-            Assert.Equal(2, Rows.Count);
+            Assert.Equal(3, Rows.Count);
             Assert.Equal(new object[] { l_strHealthy, 3L, "Healthy" }, Row(0));
             Assert.Equal(new object[] { l_strCorrupt, 0L, "Corrupted" }, Row(1));
+            Assert.Equal(new object[] { l_strUnopenable, 0L, "Corrupted" }, Row(2));
         }
 
         [Fact]
@@ -56,17 +59,19 @@ namespace Tests
         }
 
         [Fact]
-        public void AddFolder_ListsEveryPstAtAnyDepth()
+        public void AddFolder_ListsEveryPstAtAnyDepth_AndAnUnopenableOneAsCorrupted()
         {
             string l_strTop = m_objFiles.Pst("top.pst");
+            string l_strUnopenable = m_objFiles.DanglingLink(Path.Combine("one", "gone.pst"));
             string l_strDeep = m_objFiles.Pst(Path.Combine("one", "two", "deep.pst"));
             m_objFiles.Write(Path.Combine("one", "readme.txt"), new byte[10]);
 
             Presenter.AddFolder(m_objFiles.Root);
 
-            Assert.Equal(2, Rows.Count);
+            Assert.Equal(3, Rows.Count);
             Assert.Equal(new object[] { l_strTop, 1L, "Healthy" }, Row(0));
-            Assert.Equal(new object[] { l_strDeep, 1L, "Healthy" }, Row(1));
+            Assert.Equal(new object[] { l_strUnopenable, 0L, "Corrupted" }, Row(1));
+            Assert.Equal(new object[] { l_strDeep, 1L, "Healthy" }, Row(2));
         }
 
         [Fact]
@@ -81,18 +86,19 @@ namespace Tests
         }
 
         [Fact]
-        public void AddCSVFile_AddsEachListedFileThatExists()
+        public void AddCSVFile_AddsEachListedFileThatExistsInTheGridsColumns_AndSkipsOneAlreadyAdded()
         {
             string l_strFirst = m_objFiles.Pst("first.pst", 2048);
             string l_strSecond = m_objFiles.Pst(Path.Combine("one", "second.pst"));
             string l_strList = m_objFiles.Write("list.csv", Encoding.ASCII.GetBytes(
                 l_strFirst + "\n" + Path.Combine(m_objFiles.Root, "missing.pst") + "\n" + l_strSecond + "\n"));
 
+            Presenter.AddFile(l_strFirst);
             Presenter.AddCSVFile(l_strList);
 
             Assert.Equal(2, Rows.Count);
-            Assert.Equal(new object[] { "first.pst", "2 KB", l_strFirst }, Row(0));
-            Assert.Equal(new object[] { "second.pst", "1 KB", l_strSecond }, Row(1));
+            Assert.Equal(new object[] { l_strFirst, 2L, "Healthy" }, Row(0));
+            Assert.Equal(new object[] { l_strSecond, 1L, null }, Row(1));
         }
 
         public void Dispose()

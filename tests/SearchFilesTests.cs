@@ -48,10 +48,11 @@ namespace Tests
             m_objFiles.Write("top.txt", new byte[10]);
             m_objFiles.Pst(Path.Combine("one", "two", "deep.pst"));
             m_objFiles.Write(Path.Combine("one", "bad.pst"), Encoding.ASCII.GetBytes("plain text, not a PST"));
+            m_objFiles.DanglingLink(Path.Combine("one", "gone.pst"));
         }
 
         [Fact]
-        public void SearchInSubFolders_ListsEveryPstWithStatus_AndAddsTheTickedOnesToTheMainGrid()
+        public void SearchInSubFolders_ListsEveryPstWithStatus_AnUnopenableOneAsCorrupted_AndAddsTheTickedOnesToTheMainGrid()
         {
             MakeTree();
             WithSearchForm((l_objForm, l_objMainForm) =>
@@ -61,6 +62,7 @@ namespace Tests
                 Assert.Equal(new[]
                 {
                     new[] { Path.Combine(m_objFiles.Root, "one", "bad.pst"), "0", "Corrupted" },
+                    new[] { Path.Combine(m_objFiles.Root, "one", "gone.pst"), "0", "Corrupted" },
                     new[] { Path.Combine(m_objFiles.Root, "one", "two", "deep.pst"), "0", "Healthy" },
                     new[] { Path.Combine(m_objFiles.Root, "top.pst"), "2", "Healthy" },
                 }, l_arrFound);
@@ -71,7 +73,7 @@ namespace Tests
                 l_objForm.Addfilebtn.PerformClick();
 
                 Assert.Equal(1, l_objMainForm.dataGridView_Display.Rows.Count);
-                Assert.Equal(l_arrFound[1][0], l_objMainForm.dataGridView_Display.Rows[0].Cells[1].Value);
+                Assert.Equal(l_arrFound[2][0], l_objMainForm.dataGridView_Display.Rows[0].Cells[1].Value);
             });
         }
 

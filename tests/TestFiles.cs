@@ -3,6 +3,7 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,6 +36,20 @@ namespace Tests
             Encoding.ASCII.GetBytes("!BDN").CopyTo(l_arrBytes, 0);
             Encoding.ASCII.GetBytes("SM").CopyTo(l_arrBytes, 8);
             return Write(p_strRelativePath, l_arrBytes);
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern int symlink(string p_strTarget, string p_strLink);
+
+        /// <summary>
+        /// A .pst entry whose target was moved away: it is listed, but it cannot be opened.
+        /// </summary>
+        public string DanglingLink(string p_strRelativePath)
+        {
+            string l_strPath = Path.Combine(Root, p_strRelativePath);
+            Directory.CreateDirectory(Path.GetDirectoryName(l_strPath));
+            Assert.Equal(0, symlink(l_strPath + ".moved", l_strPath));
+            return l_strPath;
         }
 
         public string Write(string p_strRelativePath, byte[] p_arrBytes)

@@ -38,8 +38,8 @@ namespace RalvoVik.Classes
         public static string ReadOnlyMessage = "The file has read-only permission; do you want to remove read-only permission and add it in MS Outlook?";
 
         /// <summary>
-        /// Matched as a substring of the Aspose exception message in AddFile; the file is treated
-        /// as corrupted only while this text still matches.
+        /// Matched as a substring of the Aspose exception message in AddFile, as one of the known
+        /// corruption cases.
         /// </summary>
         public static string AnotherCorruptedCase = "Destination array is not long enough to copy all the items in the collection. Check array index and length";
 

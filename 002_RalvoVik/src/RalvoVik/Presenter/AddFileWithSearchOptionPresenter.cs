@@ -206,6 +206,11 @@ namespace RalvoVik.Presenter
                         {
                             l_strStatus = "Corrupted";
                         }
+                        // Any other failure to open the store is not shown as healthy either.
+                        else
+                        {
+                            l_strStatus = "Corrupted";
+                        }
 
                     }
 
@@ -214,8 +219,7 @@ namespace RalvoVik.Presenter
                 #endregion To Check Corrupted PST - Status
 
                 #region if l_strStatus is not corrupt then just change status
-                // Null here means either the probe succeeded or it failed with a message that
-                // matched no known case; both are shown as healthy.
+                // Null here means the probe succeeded.
                 if (l_strStatus == null)
                 {
                     l_strStatus = "Healthy";
@@ -381,10 +385,9 @@ namespace RalvoVik.Presenter
                                 break;
                             }
                             attributes = File.GetAttributes(l_strFolder);
-                            // Only folders whose whole attribute set is exactly Directory, or
-                            // ReadOnly plus Directory, are entered, so hidden or system folders
-                            // are skipped.
-                            if (attributes == (FileAttributes.ReadOnly | FileAttributes.Directory) || attributes == FileAttributes.Directory)
+                            // Hidden or system folders, and links to folders, are skipped; any
+                            // other attribute, such as Archive or Compressed, does not matter.
+                            if ((attributes & (FileAttributes.Hidden | FileAttributes.System | FileAttributes.ReparsePoint)) == 0)
                             {
                                 // Each recursive call has its own try/catch, so an access error in
                                 // one sub-folder does not stop its siblings from being scanned.

@@ -97,6 +97,11 @@ namespace RalvoVik.Presenter
                     {
                         l_strStatus = "Corrupted";
                     }
+                    // Any other failure to open the store is not shown as healthy either.
+                    else
+                    {
+                        l_strStatus = "Corrupted";
+                    }
                 }
 
 
@@ -242,12 +247,17 @@ namespace RalvoVik.Presenter
                             if (ex.Message.Contains("The process cannot access the file"))
                             {
                                 MessageClass.UsedByOutlook = true;
-                                // This return leaves the whole method, so the files after a locked
-                                // one are never added.
-                                return;
+                                // The locked file is left out; the files after it are still added.
+                                continue;
                             }
 
                             else if (ex.Message.Contains("The file is not in PST format"))
+                            {
+                                l_strStatus = "Corrupted";
+                            }
+                            // Any other failure, the second known corruption case among them, is
+                            // not shown as healthy either.
+                            else
                             {
                                 l_strStatus = "Corrupted";
                             }
@@ -420,9 +430,8 @@ namespace RalvoVik.Presenter
                                 {
                                     #region Get The column value and Set To Appropriate Veriable
                                     
-                                    // Duplicates are compared against column 3, unlike AddFile and
-                                    // AddFolder, which compare against column 1.
-                                    if (dRow.Cells[3].Value.ToString() == line)
+                                    // Column 1 holds the full path, as AddFile and AddFolder fill it.
+                                    if (dRow.Cells[1].Value.ToString() == line)
                                     {
                                         alredyAdded++;
                                     }
@@ -440,9 +449,8 @@ namespace RalvoVik.Presenter
 
                                 m_objMainFormView.dataGridView_Display.Rows.Add(
                                                                 FenvoTia.Properties.Resources.Outlook_16
-                                                                , l_strFileName
-                                                                , (l_lngFileSize / 1024) + " KB"
-                                                                , line);
+                                                                , line
+                                                                , (l_lngFileSize / 1024));
 
 
                             }
@@ -451,9 +459,8 @@ namespace RalvoVik.Presenter
                         {
                             m_objMainFormView.dataGridView_Display.Rows.Add(
                                                                 FenvoTia.Properties.Resources.Outlook_16
-                                                                , l_strFileName
-                                                                , (l_lngFileSize / 1024) + " KB"
-                                                                , line);
+                                                                , line
+                                                                , (l_lngFileSize / 1024));
                         }
 
                     }
