@@ -416,7 +416,6 @@ namespace RalvoVik.Presenter
 
                         FileInfo l_objFileInfo = new FileInfo(line);
 
-                        string l_strFileName = l_objFileInfo.Name;
                         long l_lngFileSize = l_objFileInfo.Length;
 
 
