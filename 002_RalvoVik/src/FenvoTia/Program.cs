@@ -5,14 +5,12 @@ using FenvoTia.View;
 using RalvoVik.Classes;
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace FenvoTia
 {
     internal static class Program
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         [STAThread]
         private static void Main(string[] args)
         {
@@ -55,7 +53,6 @@ namespace FenvoTia
         /// The count of processes with the same name includes this one, so more than one means
         /// another instance exists. On an exception it logs and reports not running.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool CheckIfAppRunning()
         {
             bool result = false;

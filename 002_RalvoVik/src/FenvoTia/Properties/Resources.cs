@@ -17,14 +17,12 @@ namespace FenvoTia.Properties
 
         private static CultureInfo resourceCulture;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal Resources() { }
 
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static ResourceManager ResourceManager
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 bool flag = Resources.resourceMan == null;
@@ -41,12 +39,10 @@ namespace FenvoTia.Properties
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static CultureInfo Culture
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return Resources.resourceCulture;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 Resources.resourceCulture = value;
@@ -55,7 +51,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap About
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("About", Resources.resourceCulture);
@@ -65,7 +60,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap Add_PST_Header
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("Add_PST_Header", Resources.resourceCulture);
@@ -75,7 +69,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap Add_PST_Splash
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("Add_PST_Splash", Resources.resourceCulture);
@@ -85,7 +78,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap alert32
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("alert32", Resources.resourceCulture);
@@ -95,7 +87,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap buy
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("buy", Resources.resourceCulture);
@@ -105,7 +96,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap export_folder
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("export_folder", Resources.resourceCulture);
@@ -115,7 +105,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap file_convert
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("file_convert", Resources.resourceCulture);
@@ -125,7 +114,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap helpp
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("helpp", Resources.resourceCulture);
@@ -135,7 +123,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap m_exit
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("m_exit", Resources.resourceCulture);
@@ -145,7 +132,6 @@ namespace FenvoTia.Properties
 
         internal static Icon MAINICON
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("MAINICON", Resources.resourceCulture);
@@ -155,7 +141,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap Outlook_16
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("Outlook_16", Resources.resourceCulture);
@@ -165,7 +150,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap reactivate
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("reactivate", Resources.resourceCulture);
@@ -175,7 +159,6 @@ namespace FenvoTia.Properties
 
         internal static Bitmap support___Copy1
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 object @object = Resources.ResourceManager.GetObject("support___Copy1", Resources.resourceCulture);

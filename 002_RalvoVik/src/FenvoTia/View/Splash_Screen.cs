@@ -2,7 +2,6 @@ using Logger;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace FenvoTia.View
@@ -15,7 +14,6 @@ namespace FenvoTia.View
     {
         public static ExceptionLogger m_objLogFile;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Splash_Screen()
         {
             this.CLASS_NAME = "Splash Class";
@@ -33,7 +31,6 @@ namespace FenvoTia.View
             this.SetAndStartTimer();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetAndStartTimer()
         {
             try
@@ -50,7 +47,6 @@ namespace FenvoTia.View
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void t_Tick(object sender, EventArgs e)
         {
             string methodName = "t_Tick";
@@ -95,7 +91,6 @@ namespace FenvoTia.View
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.components != null)
@@ -105,7 +100,6 @@ namespace FenvoTia.View
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(Splash_Screen));
@@ -135,7 +129,6 @@ namespace FenvoTia.View
         /// <summary>
         /// Static constructor, so the logger exists before any instance can log.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static Splash_Screen()
         {
             Splash_Screen.m_objLogFile = new ExceptionLogger("");
