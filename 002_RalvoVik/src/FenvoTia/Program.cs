@@ -32,8 +32,6 @@ namespace FenvoTia
 			// Only exactly two arguments open the UI. Any other count exits without a message.
 			if (args.Length == 2)
             {
-                string text = args[0];
-                string text2 = args[1];
                 if (Program.CheckIfAppRunning() == true)
                 {
                     SysUtil.ShowAlert(MessageClass.strAppTitle, "Another instance of application is already running.", Choice.ok, IconType.stop);
@@ -44,7 +42,7 @@ namespace FenvoTia
 				// Application.Run blocks until the splash closes itself, so the main form opens
 				// only after the fade ends.
 				Application.Run(new Splash_Screen());
-				Application.Run(new SysMainForm(text, text2));
+				Application.Run(new SysMainForm(args[0], args[1]));
 			}
            
         }

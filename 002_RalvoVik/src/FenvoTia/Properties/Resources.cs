@@ -25,11 +25,9 @@ namespace FenvoTia.Properties
         {
             get
             {
-                bool flag = Resources.resourceMan == null;
-                if (flag)
+                if (Resources.resourceMan == null)
                 {
-                    ResourceManager resourceManager = new ResourceManager("FenvoTia.Properties.Resources", typeof(Resources).Assembly);
-                    Resources.resourceMan = resourceManager;
+                    Resources.resourceMan = new ResourceManager("FenvoTia.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
@@ -53,8 +51,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("About", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("About", Resources.resourceCulture);
             }
         }
 
@@ -62,8 +59,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("Add_PST_Header", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("Add_PST_Header", Resources.resourceCulture);
             }
         }
 
@@ -71,8 +67,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("Add_PST_Splash", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("Add_PST_Splash", Resources.resourceCulture);
             }
         }
 
@@ -80,8 +75,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("alert32", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("alert32", Resources.resourceCulture);
             }
         }
 
@@ -89,8 +83,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("buy", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("buy", Resources.resourceCulture);
             }
         }
 
@@ -98,8 +91,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("export_folder", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("export_folder", Resources.resourceCulture);
             }
         }
 
@@ -107,8 +99,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("file_convert", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("file_convert", Resources.resourceCulture);
             }
         }
 
@@ -116,8 +107,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("helpp", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("helpp", Resources.resourceCulture);
             }
         }
 
@@ -125,8 +115,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("m_exit", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("m_exit", Resources.resourceCulture);
             }
         }
 
@@ -134,8 +123,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("MAINICON", Resources.resourceCulture);
-                return (Icon)@object;
+                return (Icon)Resources.ResourceManager.GetObject("MAINICON", Resources.resourceCulture);
             }
         }
 
@@ -143,8 +131,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("Outlook_16", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("Outlook_16", Resources.resourceCulture);
             }
         }
 
@@ -152,8 +139,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("reactivate", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("reactivate", Resources.resourceCulture);
             }
         }
 
@@ -161,8 +147,7 @@ namespace FenvoTia.Properties
         {
             get
             {
-                object @object = Resources.ResourceManager.GetObject("support___Copy1", Resources.resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)Resources.ResourceManager.GetObject("support___Copy1", Resources.resourceCulture);
             }
         }
     }

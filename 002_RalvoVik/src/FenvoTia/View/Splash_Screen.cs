@@ -26,8 +26,7 @@ namespace FenvoTia.View
             this.Opacity = 0.5;
             this.InitializeComponent();
             // The year comes from the local clock at display time.
-            string text = "© Copyright " + DateTime.Now.Year + " PrinoVex Software Pvt. Ltd.";
-            this.label1.Text = text;
+            this.label1.Text = "© Copyright " + DateTime.Now.Year + " PrinoVex Software Pvt. Ltd.";
             this.SetAndStartTimer();
         }
 

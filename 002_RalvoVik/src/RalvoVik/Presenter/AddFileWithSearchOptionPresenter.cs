@@ -167,9 +167,6 @@ namespace RalvoVik.Presenter
 
 
                 #region To Check Corrupted PST - Status
-                // This value is never used; the read-only check below reads the attribute again
-                // from a fresh FileInfo.
-                bool isReadonly = l_objInfo.IsReadOnly;
                 try
                 {
 
@@ -313,28 +310,27 @@ namespace RalvoVik.Presenter
         {
             string[] l_objAllFolders = null;
             string[] l_objAllFiles = null;
-            string l_DriveToSearch = p_strDriveToSearch;
             #region try block
 
             try
             {
                 // Every check below compares the whole attribute set for equality, so an item is
                 // skipped only when System is its only flag.
-                FileAttributes attributes = File.GetAttributes(l_DriveToSearch);
+                FileAttributes attributes = File.GetAttributes(p_strDriveToSearch);
 
                 #region for files
                 if (attributes != FileAttributes.System)
                 {
-                    l_objAllFiles = Directory.GetFiles(l_DriveToSearch);
+                    l_objAllFiles = Directory.GetFiles(p_strDriveToSearch);
                 }
                 #endregion
 
-                attributes = File.GetAttributes(l_DriveToSearch);
+                attributes = File.GetAttributes(p_strDriveToSearch);
 
                 #region for folders
                 if (attributes != FileAttributes.System)
                 {
-                    l_objAllFolders = Directory.GetDirectories(l_DriveToSearch);
+                    l_objAllFolders = Directory.GetDirectories(p_strDriveToSearch);
                 }
                 #endregion
 
@@ -374,7 +370,7 @@ namespace RalvoVik.Presenter
                 #region if clicked on Search in sub folders also.
                 // Recursion only happens when the sub-folder option is on; the "All Drive" test is
                 // against this call's own path.
-                if (m_SearchInSubFolders && !l_DriveToSearch.Equals("All Drive"))
+                if (m_SearchInSubFolders && !p_strDriveToSearch.Equals("All Drive"))
                 {
                     if (l_objAllFolders != null && l_objAllFolders.Length != 0)
                     {

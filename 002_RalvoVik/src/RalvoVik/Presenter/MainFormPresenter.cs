@@ -115,7 +115,6 @@ namespace RalvoVik.Presenter
 
                     FileInfo l_objFileInfo = new FileInfo(p_strFilePath);
 
-                    string l_strFileName = l_objFileInfo.Name;
                     long l_lngFileSize = l_objFileInfo.Length;
 
                     #region to check that already file is there or not
@@ -265,7 +264,6 @@ namespace RalvoVik.Presenter
 
                     }
                     #endregion
-                    string l_strFileName = file.Name;
                     long l_lngFileSize = file.Length;
                     // Reset for each file so that a match found for the previous file does not
                     // carry over.
@@ -397,10 +395,9 @@ namespace RalvoVik.Presenter
         {
 
             String functionName = "AddCSVFile";
-            String m_filesPath = f_FilePath;
             // Opened before the try block, so an unreadable list file throws straight to the
             // caller and the finally never runs.
-            StreamReader sr = new StreamReader(m_filesPath);
+            StreamReader sr = new StreamReader(f_FilePath);
             string line = sr.ReadLine();
             try
             {
