@@ -17,7 +17,7 @@ namespace Tests
             {
                 Splash_Screen l_objSplash = new Splash_Screen();
                 l_objSplash.Show();
-                MethodInfo l_objTick = typeof(Splash_Screen).GetMethod("t_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo l_objTick = typeof(Splash_Screen).GetMethod("m_objTimer_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
                 double l_dblMax = l_objSplash.Opacity;
                 int l_iTicks = 0;
                 while (!l_objSplash.IsDisposed && l_iTicks < 500)

@@ -37,7 +37,7 @@ namespace FenvoTia.View
                 // Uses a 60 ms tick with 0.02 opacity steps. Fade-in takes about 25 ticks (≈1.5 s)
                 // and fade-out about 50 ticks (≈3 s), about 4.5 s in all.
                 this.m_objTimer.Interval = 60;
-                this.m_objTimer.Tick += new EventHandler(this.t_Tick);
+                this.m_objTimer.Tick += new EventHandler(this.m_objTimer_Tick);
                 this.m_objTimer.Start();
             }
             catch (Exception e)
@@ -46,9 +46,9 @@ namespace FenvoTia.View
             }
         }
 
-        private void t_Tick(object sender, EventArgs e)
+        private void m_objTimer_Tick(object sender, EventArgs e)
         {
-            string methodName = "t_Tick";
+            string methodName = "m_objTimer_Tick";
             try
             {
                 if (this.fadeIn)

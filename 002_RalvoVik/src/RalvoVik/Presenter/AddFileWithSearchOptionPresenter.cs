@@ -22,7 +22,7 @@ namespace RalvoVik.Presenter
 
         private SearchFilesForm searchFilesForm = null;
 
-        public string p_strDriveToSearch;
+        public string m_strDriveToSearch;
 
         private bool m_SearchInSubFolders;
 
@@ -58,7 +58,7 @@ namespace RalvoVik.Presenter
             m_SearchInSubFolders = p_SearchInSubFolders;
             BackgroundWorker l_objSearchWorker = null;
 
-            p_strDriveToSearch = p_DriveToSearch;
+            m_strDriveToSearch = p_DriveToSearch;
 
             // The busy image is shown here and hidden again only in RunWorkerCompleted, so it
             // stays visible for the whole search.
@@ -124,15 +124,15 @@ namespace RalvoVik.Presenter
             #region all drive
             // The literal "All Drive" must match the combo entry text exactly; any other non-empty
             // value is treated as a path.
-            if (p_strDriveToSearch.Equals("All Drive"))
+            if (m_strDriveToSearch.Equals("All Drive"))
             {
                 SearchAllDrive();
             }
             #endregion
             #region single drive
-            else if (!string.IsNullOrEmpty(p_strDriveToSearch))
+            else if (!string.IsNullOrEmpty(m_strDriveToSearch))
             {
-                SearchDrive(p_strDriveToSearch);
+                SearchDrive(m_strDriveToSearch);
             }
             #endregion
         }

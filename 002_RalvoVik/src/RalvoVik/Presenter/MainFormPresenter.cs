@@ -391,13 +391,13 @@ namespace RalvoVik.Presenter
         /// Reads one file path per line; lines that are not existing files are skipped without any
         /// message.
         /// </summary>
-        public void AddCSVFile(String f_FilePath)
+        public void AddCSVFile(String p_strFilePath)
         {
 
             String functionName = "AddCSVFile";
             // Opened before the try block, so an unreadable list file throws straight to the
             // caller and the finally never runs.
-            StreamReader sr = new StreamReader(f_FilePath);
+            StreamReader sr = new StreamReader(p_strFilePath);
             string line = sr.ReadLine();
             try
             {
