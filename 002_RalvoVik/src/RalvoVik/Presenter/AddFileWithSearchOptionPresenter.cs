@@ -314,8 +314,8 @@ namespace RalvoVik.Presenter
 
             try
             {
-                // Every check below compares the whole attribute set for equality, so an item is
-                // skipped only when System is its only flag.
+                // The checks on this path and on each file compare the whole attribute set for
+                // equality, so such an item is skipped only when System is its only flag.
                 FileAttributes attributes = File.GetAttributes(p_strDriveToSearch);
 
                 #region for files
